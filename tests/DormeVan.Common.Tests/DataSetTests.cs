@@ -27,6 +27,8 @@ namespace DormeVan.Common.Tests
 					Assert.True(table != null, type.Name + " lacks table " + constant.Name);
 					table.Rows.Add(table.NewRow());
 				}
+				foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.IsLiteral && f.Name.EndsWith("_FIELD")))
+					Assert.True(set.Tables.Cast<DataTable>().Any(t => t.Columns.Contains((string)field.GetRawConstantValue())), type.Name + " lacks column " + field.Name);
 			}
 
 			var jobs = new JobData();

@@ -720,6 +720,7 @@ namespace DormeVan.Common.Data {
             columns.Add(FACTORYMOBILE3_FIELD                        , typeof(string));
             columns.Add(FACTORYMEMO3_FIELD                          , typeof(string));
             columns.Add(OTHERPICKINFO_FIELD                         , typeof(string));          
+            columns.Add(COMPANYNAME_FIELD                           , typeof(string));
             columns.Add(BRANCHSHORT_FIELD                           , typeof(string));
             columns.Add(BRANCHNAME_FIELD                            , typeof(string));
             columns.Add(BRANCHNAMEEN_FIELD                          , typeof(string));

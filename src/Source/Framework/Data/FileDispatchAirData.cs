@@ -186,6 +186,7 @@ public class FileDispatchAirData : DataSet
 		columns.Add(CUSTOMSPLACE_FIELD, typeof(string));
 		columns.Add(DOCUMENTADDR_FIELD, typeof(string));
 		columns.Add(MEMO_FIELD, typeof(string));
+		columns.Add(COMPANYNAME_FIELD, typeof(string));
 		columns.Add(BRANCHSHORT_FIELD, typeof(string));
 		columns.Add(BRANCHNAME_FIELD, typeof(string));
 		columns.Add(BRANCHNAMEEN_FIELD, typeof(string));

@@ -30,13 +30,13 @@ namespace DormeVan.Common.Data
         
 		private void BuildDataTables()
 		{
-			DataTable t_ExchangeRate = new DataTable("ExchangeRate");
+			DataTable t_ExchangeRate = new DataTable(EXCHANGERATE_TABLE);
 
 			DataColumnCollection columns = t_ExchangeRate.Columns;
             
 			columns.Add(EXCHANGERATEID_FIELD, typeof(string));
 			columns.Add(MONEYTYPEID_FIELD, typeof(string));
-			columns.Add("ExchangeRate", typeof(decimal));
+			columns.Add(EXCHANGERATE_FIELD, typeof(decimal));
 			columns.Add(EFFTIME_FIELD, typeof(System.DateTime));
 			columns.Add(EXPTIME_FIELD, typeof(System.DateTime));
 			columns.Add(UPDATEID_FIELD, typeof(string));

@@ -71,64 +71,64 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(SRO_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(SROID_FIELD, typeof(string));
-        columns0.Add(RODESC_FIELD, typeof(string));
-        columns0.Add(REFERENCENO_FIELD, typeof(string));
-        columns0.Add(SCUSTOMERID_FIELD, typeof(string));
-        columns0.Add(SCUSTOMERPIC_FIELD, typeof(string));
-        columns0.Add(SCUSTOMERTEL_FIELD, typeof(string));
-        columns0.Add(SCUSTOMERFAX_FIELD, typeof(string));
-        columns0.Add(SCUSTOMERMOBILE_FIELD, typeof(string));
-        columns0.Add(SCUSTOMEREMAIL_FIELD, typeof(string));
-        columns0.Add(SCUSTOMERMSN_FIELD, typeof(string));
-        columns0.Add(SHIPPERID_FIELD, typeof(string));
-        columns0.Add(SHIPPERPIC_FIELD, typeof(string));
-        columns0.Add(SHIPPERTEL_FIELD, typeof(string));
-        columns0.Add(SHIPPERFAX_FIELD, typeof(string));
-        columns0.Add(SHIPPERMOBILE_FIELD, typeof(string));
-        columns0.Add(SHIPPEREMAIL_FIELD, typeof(string));
-        columns0.Add(SHIPPERMSN_FIELD, typeof(string));
-        columns0.Add(CONSIGNEEID_FIELD, typeof(string));
-        columns0.Add(CONSIGNEEPIC_FIELD, typeof(string));
-        columns0.Add(CONSIGNEETEL_FIELD, typeof(string));
-        columns0.Add(CONSIGNEEFAX_FIELD, typeof(string));
-        columns0.Add(CONSIGNEEMOBILE_FIELD, typeof(string));
-        columns0.Add(CONSIGNEEEMAIL_FIELD, typeof(string));
-        columns0.Add(CONSIGNEEMSN_FIELD, typeof(string));
-        columns0.Add(GOODSDESC_FIELD, typeof(string));
-        columns0.Add(GOODSWEIGHT_FIELD, typeof(decimal));
-        columns0.Add(GOODSMEASUREMENT_FIELD, typeof(decimal));
-        columns0.Add(CONTAINERSIZEID1_FIELD, typeof(string));
-        columns0.Add(CONTAINERNUMBER1_FIELD, typeof(int));
-        columns0.Add(CONTAINERSIZEID2_FIELD, typeof(string));
-        columns0.Add(CONTAINERNUMBER2_FIELD, typeof(int));
-        columns0.Add(CONTAINERSIZEID3_FIELD, typeof(string));
-        columns0.Add(CONTAINERNUMBER3_FIELD, typeof(int));
-        columns0.Add(CARRIERID_FIELD, typeof(string));
-        columns0.Add(CARRIERPIC_FIELD, typeof(string));
-        columns0.Add(CARRIERTEL_FIELD, typeof(string));
-        columns0.Add(CARRIERFAX_FIELD, typeof(string));
-        columns0.Add(CARRIERMOBILE_FIELD, typeof(string));
-        columns0.Add(CARRIEREMAIL_FIELD, typeof(string));
-        columns0.Add(CARRIERMSN_FIELD, typeof(string));
-        columns0.Add(POL_FIELD, typeof(string));
-        columns0.Add(POD_FIELD, typeof(string));
-        columns0.Add(READYDATE_FIELD, typeof(global::System.DateTime));
-        columns0.Add(CLOSINGDATE_FIELD, typeof(global::System.DateTime));
-        columns0.Add(ETD_FIELD, typeof(global::System.DateTime));
-        columns0.Add(ETA_FIELD, typeof(global::System.DateTime));
-        columns0.Add(CONTACTINTERVAL_FIELD, typeof(decimal));
-        columns0.Add(NEXTCONTACTDATE_FIELD, typeof(global::System.DateTime));
-        columns0.Add(PRINCIPAL_FIELD, typeof(string));
-        columns0.Add(COPRINCIPAL_FIELD, typeof(string));
-        columns0.Add(BRANCHID_FIELD, typeof(string));
-        columns0.Add(CREATEID_FIELD, typeof(string));
-        columns0.Add(CREATETIME_FIELD, typeof(global::System.DateTime));
-        columns0.Add(SROSTATUSID_FIELD, typeof(string));
-        columns0.Add(MEMO_FIELD, typeof(string));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(SRO_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(SROID_FIELD, typeof(string));
+        columns.Add(RODESC_FIELD, typeof(string));
+        columns.Add(REFERENCENO_FIELD, typeof(string));
+        columns.Add(SCUSTOMERID_FIELD, typeof(string));
+        columns.Add(SCUSTOMERPIC_FIELD, typeof(string));
+        columns.Add(SCUSTOMERTEL_FIELD, typeof(string));
+        columns.Add(SCUSTOMERFAX_FIELD, typeof(string));
+        columns.Add(SCUSTOMERMOBILE_FIELD, typeof(string));
+        columns.Add(SCUSTOMEREMAIL_FIELD, typeof(string));
+        columns.Add(SCUSTOMERMSN_FIELD, typeof(string));
+        columns.Add(SHIPPERID_FIELD, typeof(string));
+        columns.Add(SHIPPERPIC_FIELD, typeof(string));
+        columns.Add(SHIPPERTEL_FIELD, typeof(string));
+        columns.Add(SHIPPERFAX_FIELD, typeof(string));
+        columns.Add(SHIPPERMOBILE_FIELD, typeof(string));
+        columns.Add(SHIPPEREMAIL_FIELD, typeof(string));
+        columns.Add(SHIPPERMSN_FIELD, typeof(string));
+        columns.Add(CONSIGNEEID_FIELD, typeof(string));
+        columns.Add(CONSIGNEEPIC_FIELD, typeof(string));
+        columns.Add(CONSIGNEETEL_FIELD, typeof(string));
+        columns.Add(CONSIGNEEFAX_FIELD, typeof(string));
+        columns.Add(CONSIGNEEMOBILE_FIELD, typeof(string));
+        columns.Add(CONSIGNEEEMAIL_FIELD, typeof(string));
+        columns.Add(CONSIGNEEMSN_FIELD, typeof(string));
+        columns.Add(GOODSDESC_FIELD, typeof(string));
+        columns.Add(GOODSWEIGHT_FIELD, typeof(decimal));
+        columns.Add(GOODSMEASUREMENT_FIELD, typeof(decimal));
+        columns.Add(CONTAINERSIZEID1_FIELD, typeof(string));
+        columns.Add(CONTAINERNUMBER1_FIELD, typeof(int));
+        columns.Add(CONTAINERSIZEID2_FIELD, typeof(string));
+        columns.Add(CONTAINERNUMBER2_FIELD, typeof(int));
+        columns.Add(CONTAINERSIZEID3_FIELD, typeof(string));
+        columns.Add(CONTAINERNUMBER3_FIELD, typeof(int));
+        columns.Add(CARRIERID_FIELD, typeof(string));
+        columns.Add(CARRIERPIC_FIELD, typeof(string));
+        columns.Add(CARRIERTEL_FIELD, typeof(string));
+        columns.Add(CARRIERFAX_FIELD, typeof(string));
+        columns.Add(CARRIERMOBILE_FIELD, typeof(string));
+        columns.Add(CARRIEREMAIL_FIELD, typeof(string));
+        columns.Add(CARRIERMSN_FIELD, typeof(string));
+        columns.Add(POL_FIELD, typeof(string));
+        columns.Add(POD_FIELD, typeof(string));
+        columns.Add(READYDATE_FIELD, typeof(global::System.DateTime));
+        columns.Add(CLOSINGDATE_FIELD, typeof(global::System.DateTime));
+        columns.Add(ETD_FIELD, typeof(global::System.DateTime));
+        columns.Add(ETA_FIELD, typeof(global::System.DateTime));
+        columns.Add(CONTACTINTERVAL_FIELD, typeof(decimal));
+        columns.Add(NEXTCONTACTDATE_FIELD, typeof(global::System.DateTime));
+        columns.Add(PRINCIPAL_FIELD, typeof(string));
+        columns.Add(COPRINCIPAL_FIELD, typeof(string));
+        columns.Add(BRANCHID_FIELD, typeof(string));
+        columns.Add(CREATEID_FIELD, typeof(string));
+        columns.Add(CREATETIME_FIELD, typeof(global::System.DateTime));
+        columns.Add(SROSTATUSID_FIELD, typeof(string));
+        columns.Add(MEMO_FIELD, typeof(string));
+        this.Tables.Add(dataTable);
         }
     }
 
@@ -157,18 +157,18 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(SROLOG_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(SROLOGID_FIELD, typeof(string));
-        columns0.Add(SROID_FIELD, typeof(string));
-        columns0.Add(ISPUBLIC_FIELD, typeof(bool));
-        columns0.Add(OPERATECONTENT_FIELD, typeof(string));
-        columns0.Add(ISREAD_FIELD, typeof(bool));
-        columns0.Add(READTIME_FIELD, typeof(global::System.DateTime));
-        columns0.Add(OPERATORID_FIELD, typeof(string));
-        columns0.Add(OPERATETIME_FIELD, typeof(global::System.DateTime));
-        columns0.Add(MEMO_FIELD, typeof(string));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(SROLOG_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(SROLOGID_FIELD, typeof(string));
+        columns.Add(SROID_FIELD, typeof(string));
+        columns.Add(ISPUBLIC_FIELD, typeof(bool));
+        columns.Add(OPERATECONTENT_FIELD, typeof(string));
+        columns.Add(ISREAD_FIELD, typeof(bool));
+        columns.Add(READTIME_FIELD, typeof(global::System.DateTime));
+        columns.Add(OPERATORID_FIELD, typeof(string));
+        columns.Add(OPERATETIME_FIELD, typeof(global::System.DateTime));
+        columns.Add(MEMO_FIELD, typeof(string));
+        this.Tables.Add(dataTable);
         }
     }
     
@@ -197,18 +197,18 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(STACK_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(STACKID_FIELD, typeof(string));
-        columns0.Add(BRANCHID_FIELD, typeof(string));
-        columns0.Add(STACKNAME_FIELD, typeof(string));
-        columns0.Add(STACKADDRESS_FIELD, typeof(string));
-        columns0.Add(STACKPIC_FIELD, typeof(string));
-        columns0.Add(STACKTEL_FIELD, typeof(string));
-        columns0.Add(STACKFAX_FIELD, typeof(string));
-        columns0.Add(STACKMOBILE_FIELD, typeof(string));
-        columns0.Add(MEMO_FIELD, typeof(string));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(STACK_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(STACKID_FIELD, typeof(string));
+        columns.Add(BRANCHID_FIELD, typeof(string));
+        columns.Add(STACKNAME_FIELD, typeof(string));
+        columns.Add(STACKADDRESS_FIELD, typeof(string));
+        columns.Add(STACKPIC_FIELD, typeof(string));
+        columns.Add(STACKTEL_FIELD, typeof(string));
+        columns.Add(STACKFAX_FIELD, typeof(string));
+        columns.Add(STACKMOBILE_FIELD, typeof(string));
+        columns.Add(MEMO_FIELD, typeof(string));
+        this.Tables.Add(dataTable);
         }
     }
     
@@ -240,21 +240,21 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(STATACCOUNTOFCOAGENT_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(COAGENTID_FIELD, typeof(string));
-        columns0.Add(AMOUNT_FIELD, typeof(decimal));
-        columns0.Add(FSID_FIELD, typeof(string));
-        columns0.Add(RMBAMOUNT_FIELD, typeof(decimal));
-        columns0.Add(USDAMOUNT_FIELD, typeof(decimal));
-        columns0.Add(HKDAMOUNT_FIELD, typeof(decimal));
-        columns0.Add(EURAMOUNT_FIELD, typeof(decimal));
-        columns0.Add(OTHERAMOUNT_FIELD, typeof(decimal));
-        columns0.Add(AGE1_FIELD, typeof(decimal));
-        columns0.Add(AGE2_FIELD, typeof(decimal));
-        columns0.Add(AGE3_FIELD, typeof(decimal));
-        columns0.Add(AGEOTHER_FIELD, typeof(decimal));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(STATACCOUNTOFCOAGENT_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(COAGENTID_FIELD, typeof(string));
+        columns.Add(AMOUNT_FIELD, typeof(decimal));
+        columns.Add(FSID_FIELD, typeof(string));
+        columns.Add(RMBAMOUNT_FIELD, typeof(decimal));
+        columns.Add(USDAMOUNT_FIELD, typeof(decimal));
+        columns.Add(HKDAMOUNT_FIELD, typeof(decimal));
+        columns.Add(EURAMOUNT_FIELD, typeof(decimal));
+        columns.Add(OTHERAMOUNT_FIELD, typeof(decimal));
+        columns.Add(AGE1_FIELD, typeof(decimal));
+        columns.Add(AGE2_FIELD, typeof(decimal));
+        columns.Add(AGE3_FIELD, typeof(decimal));
+        columns.Add(AGEOTHER_FIELD, typeof(decimal));
+        this.Tables.Add(dataTable);
         }
     }
     
@@ -284,19 +284,19 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(STATBUSI_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(STATNAME_FIELD, typeof(string));
-        columns0.Add(JOBAMOUNT_FIELD, typeof(int));
-        columns0.Add(CONTAINER20AMOUNT_FIELD, typeof(int));
-        columns0.Add(CONTAINER40AMOUNT_FIELD, typeof(int));
-        columns0.Add(CONTAINER40HQAMOUNT_FIELD, typeof(int));
-        columns0.Add(CONTAINERSUMT_FIELD, typeof(int));
-        columns0.Add(GROSSPROFIT_FIELD, typeof(decimal));
-        columns0.Add(PIECES_FIELD, typeof(string));
-        columns0.Add(GROSSWEIGHT_FIELD, typeof(decimal));
-        columns0.Add(MEASUREMENT_FIELD, typeof(decimal));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(STATBUSI_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(STATNAME_FIELD, typeof(string));
+        columns.Add(JOBAMOUNT_FIELD, typeof(int));
+        columns.Add(CONTAINER20AMOUNT_FIELD, typeof(int));
+        columns.Add(CONTAINER40AMOUNT_FIELD, typeof(int));
+        columns.Add(CONTAINER40HQAMOUNT_FIELD, typeof(int));
+        columns.Add(CONTAINERSUMT_FIELD, typeof(int));
+        columns.Add(GROSSPROFIT_FIELD, typeof(decimal));
+        columns.Add(PIECES_FIELD, typeof(string));
+        columns.Add(GROSSWEIGHT_FIELD, typeof(decimal));
+        columns.Add(MEASUREMENT_FIELD, typeof(decimal));
+        this.Tables.Add(dataTable);
         }
     }
     
@@ -321,14 +321,14 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(STATFILTER_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(CHECKED_FIELD, typeof(string));
-        columns0.Add(FILTERTYPE_FIELD, typeof(string));
-        columns0.Add(FILTERVALUE_FIELD, typeof(string));
-        columns0.Add(FILTERDISPLAY_FIELD, typeof(string));
-        columns0.Add(MEMO_FIELD, typeof(string));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(STATFILTER_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(CHECKED_FIELD, typeof(string));
+        columns.Add(FILTERTYPE_FIELD, typeof(string));
+        columns.Add(FILTERVALUE_FIELD, typeof(string));
+        columns.Add(FILTERDISPLAY_FIELD, typeof(string));
+        columns.Add(MEMO_FIELD, typeof(string));
+        this.Tables.Add(dataTable);
         }
     }
     
@@ -401,62 +401,62 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(STATJOB_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(JOBID_FIELD, typeof(string));
-        columns0.Add(REFERENCENO_FIELD, typeof(string));
-        columns0.Add(JOBMODEID_FIELD, typeof(string));
-        columns0.Add(TRANSITTYPEID_FIELD, typeof(string));
-        columns0.Add(TRANSITITEMID_FIELD, typeof(string));
-        columns0.Add(HOUSEPAYMODEID_FIELD, typeof(string));
-        columns0.Add(MASTERPAYMODEID_FIELD, typeof(string));
-        columns0.Add(CUSTOMMODEID_FIELD, typeof(string));
-        columns0.Add(TRUCKMODEID_FIELD, typeof(string));
-        columns0.Add(TRANSITMODEID_FIELD, typeof(string));
-        columns0.Add(JOBBLTYPEID_FIELD, typeof(string));
-        columns0.Add(CUSTOMERID_FIELD, typeof(string));
-        columns0.Add(SHIPPERID_FIELD, typeof(string));
-        columns0.Add(CONSIGNEEID_FIELD, typeof(string));
-        columns0.Add(SO_FIELD, typeof(string));
-        columns0.Add(CLOSINGDATE_FIELD, typeof(global::System.DateTime));
-        columns0.Add(ETD_FIELD, typeof(global::System.DateTime));
-        columns0.Add(ETA_FIELD, typeof(global::System.DateTime));
-        columns0.Add(CARRIERID_FIELD, typeof(string));
-        columns0.Add(VESSELNAME_FIELD, typeof(string));
-        columns0.Add(SHIPPINGLINE_FIELD, typeof(string));
-        columns0.Add(POL_FIELD, typeof(string));
-        columns0.Add(POD_FIELD, typeof(string));
-        columns0.Add(HOUSEBLNO_FIELD, typeof(string));
-        columns0.Add(MASTERBLNO_FIELD, typeof(string));
-        columns0.Add(FINALDESTINATION_FIELD, typeof(string));
-        columns0.Add(CONTAINERVOLUME_FIELD, typeof(string));
-        columns0.Add(CONTAINERSUMT_FIELD, typeof(decimal));
-        columns0.Add(CONTAINERINFO_FIELD, typeof(string));
-        columns0.Add(GROSSPROFIT_FIELD, typeof(decimal));
-        columns0.Add(GROSSWEIGHT_FIELD, typeof(decimal));
-        columns0.Add(MEASUREMENT_FIELD, typeof(decimal));
-        columns0.Add(CUSTOMSCOMPANY_FIELD, typeof(string));
-        columns0.Add(CLEARANCEDATE_FIELD, typeof(string));
-        columns0.Add(CAVNUMBER_FIELD, typeof(string));
-        columns0.Add(RETURNDATE_FIELD, typeof(string));
-        columns0.Add(EXPRESSID_FIELD, typeof(string));
-        columns0.Add(POSTDATE_FIELD, typeof(string));
-        columns0.Add(EXPRESSNO_FIELD, typeof(string));
-        columns0.Add(SETTLEFLAGDATE_FIELD, typeof(string));
-        columns0.Add(JOBSOURCEID_FIELD, typeof(string));
-        columns0.Add(AGENTID_FIELD, typeof(string));
-        columns0.Add(CARGOID_FIELD, typeof(string));
-        columns0.Add(CUSTOMSBROKERID_FIELD, typeof(string));
-        columns0.Add(BRANCHID_FIELD, typeof(string));
-        columns0.Add(SALESID_FIELD, typeof(string));
-        columns0.Add(PRINCIPAL_FIELD, typeof(string));
-        columns0.Add(JOBSTATUSID_FIELD, typeof(string));
-        columns0.Add(MEMO_FIELD, typeof(string));
-        columns0.Add(CAVHANDLER_FIELD, typeof(string));
-        columns0.Add(CAVRECVDATE_FIELD, typeof(global::System.DateTime));
-        columns0.Add(CAVAGENTRETDATE_FIELD, typeof(global::System.DateTime));
-        columns0.Add(CAVSIGNFOR_FIELD, typeof(string));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(STATJOB_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(JOBID_FIELD, typeof(string));
+        columns.Add(REFERENCENO_FIELD, typeof(string));
+        columns.Add(JOBMODEID_FIELD, typeof(string));
+        columns.Add(TRANSITTYPEID_FIELD, typeof(string));
+        columns.Add(TRANSITITEMID_FIELD, typeof(string));
+        columns.Add(HOUSEPAYMODEID_FIELD, typeof(string));
+        columns.Add(MASTERPAYMODEID_FIELD, typeof(string));
+        columns.Add(CUSTOMMODEID_FIELD, typeof(string));
+        columns.Add(TRUCKMODEID_FIELD, typeof(string));
+        columns.Add(TRANSITMODEID_FIELD, typeof(string));
+        columns.Add(JOBBLTYPEID_FIELD, typeof(string));
+        columns.Add(CUSTOMERID_FIELD, typeof(string));
+        columns.Add(SHIPPERID_FIELD, typeof(string));
+        columns.Add(CONSIGNEEID_FIELD, typeof(string));
+        columns.Add(SO_FIELD, typeof(string));
+        columns.Add(CLOSINGDATE_FIELD, typeof(global::System.DateTime));
+        columns.Add(ETD_FIELD, typeof(global::System.DateTime));
+        columns.Add(ETA_FIELD, typeof(global::System.DateTime));
+        columns.Add(CARRIERID_FIELD, typeof(string));
+        columns.Add(VESSELNAME_FIELD, typeof(string));
+        columns.Add(SHIPPINGLINE_FIELD, typeof(string));
+        columns.Add(POL_FIELD, typeof(string));
+        columns.Add(POD_FIELD, typeof(string));
+        columns.Add(HOUSEBLNO_FIELD, typeof(string));
+        columns.Add(MASTERBLNO_FIELD, typeof(string));
+        columns.Add(FINALDESTINATION_FIELD, typeof(string));
+        columns.Add(CONTAINERVOLUME_FIELD, typeof(string));
+        columns.Add(CONTAINERSUMT_FIELD, typeof(decimal));
+        columns.Add(CONTAINERINFO_FIELD, typeof(string));
+        columns.Add(GROSSPROFIT_FIELD, typeof(decimal));
+        columns.Add(GROSSWEIGHT_FIELD, typeof(decimal));
+        columns.Add(MEASUREMENT_FIELD, typeof(decimal));
+        columns.Add(CUSTOMSCOMPANY_FIELD, typeof(string));
+        columns.Add(CLEARANCEDATE_FIELD, typeof(string));
+        columns.Add(CAVNUMBER_FIELD, typeof(string));
+        columns.Add(RETURNDATE_FIELD, typeof(string));
+        columns.Add(EXPRESSID_FIELD, typeof(string));
+        columns.Add(POSTDATE_FIELD, typeof(string));
+        columns.Add(EXPRESSNO_FIELD, typeof(string));
+        columns.Add(SETTLEFLAGDATE_FIELD, typeof(string));
+        columns.Add(JOBSOURCEID_FIELD, typeof(string));
+        columns.Add(AGENTID_FIELD, typeof(string));
+        columns.Add(CARGOID_FIELD, typeof(string));
+        columns.Add(CUSTOMSBROKERID_FIELD, typeof(string));
+        columns.Add(BRANCHID_FIELD, typeof(string));
+        columns.Add(SALESID_FIELD, typeof(string));
+        columns.Add(PRINCIPAL_FIELD, typeof(string));
+        columns.Add(JOBSTATUSID_FIELD, typeof(string));
+        columns.Add(MEMO_FIELD, typeof(string));
+        columns.Add(CAVHANDLER_FIELD, typeof(string));
+        columns.Add(CAVRECVDATE_FIELD, typeof(global::System.DateTime));
+        columns.Add(CAVAGENTRETDATE_FIELD, typeof(global::System.DateTime));
+        columns.Add(CAVSIGNFOR_FIELD, typeof(string));
+        this.Tables.Add(dataTable);
         }
     }
     
@@ -492,25 +492,25 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(STATTAXINVOICE_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(TAXINVOICEID_FIELD, typeof(string));
-        columns0.Add(COAGENTID_FIELD, typeof(string));
-        columns0.Add(MONEYTYPEID_FIELD, typeof(string));
-        columns0.Add(AMOUNT_FIELD, typeof(decimal));
-        columns0.Add(JOBIDINFO_FIELD, typeof(string));
-        columns0.Add(INVOICENOINFO_FIELD, typeof(string));
-        columns0.Add(TAXINVOICENO_FIELD, typeof(string));
-        columns0.Add(PAYER_FIELD, typeof(string));
-        columns0.Add(TEMPLATEID_FIELD, typeof(string));
-        columns0.Add(BRANCHID_FIELD, typeof(string));
-        columns0.Add(CREATOR_FIELD, typeof(string));
-        columns0.Add(CREATETIME_FIELD, typeof(global::System.DateTime));
-        columns0.Add(TAXINVOICESTATUSID_FIELD, typeof(string));
-        columns0.Add(FUNDSUMRMB_FIELD, typeof(decimal));
-        columns0.Add(TAXINVOICEFUNDSTATUS_FIELD, typeof(string));
-        columns0.Add(MEMO_FIELD, typeof(string));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(STATTAXINVOICE_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(TAXINVOICEID_FIELD, typeof(string));
+        columns.Add(COAGENTID_FIELD, typeof(string));
+        columns.Add(MONEYTYPEID_FIELD, typeof(string));
+        columns.Add(AMOUNT_FIELD, typeof(decimal));
+        columns.Add(JOBIDINFO_FIELD, typeof(string));
+        columns.Add(INVOICENOINFO_FIELD, typeof(string));
+        columns.Add(TAXINVOICENO_FIELD, typeof(string));
+        columns.Add(PAYER_FIELD, typeof(string));
+        columns.Add(TEMPLATEID_FIELD, typeof(string));
+        columns.Add(BRANCHID_FIELD, typeof(string));
+        columns.Add(CREATOR_FIELD, typeof(string));
+        columns.Add(CREATETIME_FIELD, typeof(global::System.DateTime));
+        columns.Add(TAXINVOICESTATUSID_FIELD, typeof(string));
+        columns.Add(FUNDSUMRMB_FIELD, typeof(decimal));
+        columns.Add(TAXINVOICEFUNDSTATUS_FIELD, typeof(string));
+        columns.Add(MEMO_FIELD, typeof(string));
+        this.Tables.Add(dataTable);
         }
     }
     
@@ -531,10 +531,10 @@ namespace DormeVan.Common.Data
 
         private void BuildDataTables() {
 
-        var dataTable0 = new global::System.Data.DataTable(STATTREND_TABLE);
-        global::System.Data.DataColumnCollection columns0 = dataTable0.Columns;
-        columns0.Add(STATNAME_FIELD, typeof(string));
-        this.Tables.Add(dataTable0);
+        var dataTable = new global::System.Data.DataTable(STATTREND_TABLE);
+        global::System.Data.DataColumnCollection columns = dataTable.Columns;
+        columns.Add(STATNAME_FIELD, typeof(string));
+        this.Tables.Add(dataTable);
         }
     }
 }

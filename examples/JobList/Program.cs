@@ -5,8 +5,8 @@ using DormeVan.Common.Data;
 namespace DormeVan.Examples.JobList
 {
 	// Reads lines "JobID,POL,POD,ETD" from standard input into a JobData
-	// and writes the set as XML; a line that a typed column refuses is
-	// reported on standard error and left out.
+	// and writes the set as XML; a line with fewer than four fields, or one
+	// that a typed column refuses, is reported on standard error and left out.
 	public static class Program
 	{
 		public static void Main()
@@ -19,6 +19,11 @@ namespace DormeVan.Examples.JobList
 			{
 				number++;
 				string[] values = line.Split(',');
+				if (values.Length < 4)
+				{
+					Console.Error.WriteLine("line " + number + ": expected JobID,POL,POD,ETD");
+					continue;
+				}
 				DataRow row = job.NewRow();
 				try
 				{

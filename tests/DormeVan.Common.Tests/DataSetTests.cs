@@ -63,6 +63,20 @@ namespace DormeVan.Common.Tests
 					Assert.Equal(job.Rows[i][field], rows[i][field]);
 		}
 
+		[Fact]
+		public void JobListLeavesOutShortLines()
+		{
+			var output = new StringWriter();
+			var error = new StringWriter();
+			Console.SetIn(new StringReader("J0001,SHANGHAI,ROTTERDAM,2026-12-20\n\n"));
+			Console.SetOut(output);
+			Console.SetError(error);
+			DormeVan.Examples.JobList.Program.Main();
+
+			Assert.Contains("<JobID>J0001</JobID>", output.ToString());
+			Assert.StartsWith("line 2:", error.ToString());
+		}
+
 		private static void AddJob(DataTable job, string id, string pol, DateTime etd, decimal grossProfit = 0m, bool isBooking = false)
 		{
 			DataRow row = job.NewRow();
